@@ -232,4 +232,61 @@ namespace Microsoft.Office.Core {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
     }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("000C0300-0000-0000-C000-000000000046")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface _IMsoDispObj {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("000C0301-0000-0000-C000-000000000046")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface _IMsoOleAccDispObj {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("618736E0-3C3D-11CF-810C-00AA00389B71")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface IAccessible {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("000C0302-0000-0000-C000-000000000046")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface CommandBars : _CommandBars {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("000C030E-0000-0000-C000-000000000046")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface CommandBarButton : CommandBarControl, _IMsoOleAccDispObj, IAccessible {
+        
+        string Caption {
+            [System.Runtime.InteropServices.DispIdAttribute(1610874883)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1610874883)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        string Parameter {
+            [System.Runtime.InteropServices.DispIdAttribute(1610874909)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(1610874909)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        /// Click belongs to the source interface _CommandBarButtonEvents
+        /// (000C0351-0000-0000-C000-000000000046), where its DispId is 1.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        event _CommandBarButtonEvents_ClickEventHandler Click;
+    }
 }
