@@ -21,6 +21,19 @@ namespace OutlookSnippets.Tests
       }
 
       [Fact]
+      public void SaveInTheDefaultFolderWritesNoPointer()
+      {
+         OutlookSnippetsConfiguration osc = new OutlookSnippetsConfiguration();
+         osc.strOutlookSnippetsLocation = "/snippets";
+         osc.Save();
+
+         OutlookSnippetsConfiguration loaded = new OutlookSnippetsConfiguration();
+         loaded.Load();
+         Assert.Equal(defaultFolder, loaded.strConfigurationLocation);
+         Assert.Equal("/snippets", loaded.strOutlookSnippetsLocation);
+      }
+
+      [Fact]
       public void ConfiguratorShowsLocationsAndSaveWritesWhatWasTyped()
       {
          OutlookSnippetsConfigurator dialog = Show(Saved("/snippets"));
